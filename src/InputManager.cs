@@ -15,7 +15,14 @@ public class InputManager : MonoBehaviour
 
     private void Start()
     {
-        
+        if (type == InputType.PC_INPUT)
+        {
+            gameObject.AddComponent<PCInput>();
+        }
+        else
+        {
+            gameObject.AddComponent<MobileInput>();
+        }
     }
 
     private void Update()

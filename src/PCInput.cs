@@ -15,8 +15,7 @@ public class PCInput : MonoBehaviour
         // Button 0 is the left mouse button; fires once per press.
         if (Input.GetMouseButtonDown(0))
         {
-            // Throws NullReferenceException if clicked before any handler is assigned.
-            input();
+            input?.Invoke();
         }
     }
 }
