@@ -8,12 +8,17 @@ public class BallController : MonoBehaviour
     {
         // Assigning replaces any handler already stored in PCInput.input, so only the last
         // BallController to start receives clicks.
-        PCInput.input = () => ExecuteThrowBall();
+        PCInput.input = ExecuteThrowBall;
     }
 
     private void Update()
     {
         
+    }
+
+    private void OnDestroy()
+    {
+        PCInput.input -= ExecuteThrowBall;
     }
 
     private void ExecuteThrowBall()

@@ -19,7 +19,6 @@ public class Transform
 
 public class Rigidbody
 {
-    // No physics runs here: the forces added are only summed.
     public Vector3 force;
     public void AddForce(Vector3 added) => force = new Vector3(force.x + added.x, force.y + added.y, force.z + added.z);
 }
